@@ -8,7 +8,7 @@ namespace ControlOfEnum
         EkranKarti = 8,
         SesKarti = 16,
         /// <summary>
-        /// Must be the OR of every part; a new part needs a new bit here and in VarMi(int).
+        /// Must be the OR of every part; a new part needs its bit added here.
         /// </summary>
         Hepsi = 31
     }

@@ -20,9 +20,9 @@ namespace ControlOfEnum
 
         private static bool VarMi(int prc)
         {
-            // 31 must stay equal to Parca.Hepsi. Any bit outside it fails: 44 & 31 = 12, not 44,
+            // Any bit outside Parca.Hepsi fails: 44 & 31 = 12, not 44,
             // so false. Negative values also fail.
-            return (prc == 0 || (31 & prc) != prc) ? false : true;
+            return (prc == 0 || ((int)Parca.Hepsi & prc) != prc) ? false : true;
         }
     }
 }
