@@ -20,8 +20,7 @@ namespace FormattingOfEnums {
             EnumInfo(Yetki.Caylak | Yetki.Profesyonel | Yetki.Tecrubeli);
             // IsDefined matches only exact named values. Caylak | Uzman is 3, which has no member,
             // so this prints False even though both bits are defined.
-            var type = Enum.IsDefined(typeof(Yetki),(Yetki.Caylak | Yetki.Uzman));
-            Console.WriteLine(type);
+            Console.WriteLine(Enum.IsDefined(typeof(Yetki), Yetki.Caylak | Yetki.Uzman));
 
         }
         private static void EnumInfo(Yetki ytk) {
