@@ -15,14 +15,14 @@ namespace ControlOfEnum
         private static bool VarMi(Parca prc)
         {
             // Zero is rejected, as is any value with a bit no part defines.
-            return (prc == 0 || (Parca.Hepsi & prc) != prc) ? false : true;
+            return prc != 0 && (Parca.Hepsi & prc) == prc;
         }
 
         private static bool VarMi(int prc)
         {
             // Any bit outside Parca.Hepsi fails: 44 & 31 = 12, not 44,
             // so false. Negative values also fail.
-            return (prc == 0 || ((int)Parca.Hepsi & prc) != prc) ? false : true;
+            return prc != 0 && ((int)Parca.Hepsi & prc) == prc;
         }
     }
 }
